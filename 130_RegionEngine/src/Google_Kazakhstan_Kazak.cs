@@ -1,0 +1,14 @@
+using CommonEngine;
+
+namespace RegionEngine
+{
+    public class Google_Kazakhstan_Kazak : Google
+    {
+        public Google_Kazakhstan_Kazak()
+            : base()
+        {
+            // Same country code as the sibling engines, with "ky" as the language argument.
+            this.SetRegion("countryKZ", "ky");
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace RegionEngine
+{
+   using System.Windows.Forms;
+
+   using CommonEngine;
+   using Directory = CommonEngine.Directory;
+
+   ///<summary>
+   /// Google_Andorra_Catalan
+   ///</summary>
+	public class Google_Andorra_Catalan : Google
+	{	
+      public Google_Andorra_Catalan() : base()
+        { 
+            // Same country as the English option, plus "ca" so results come in Catalan.
+            SetRegion("countryAD", "ca");
+        } 
+   }
+}

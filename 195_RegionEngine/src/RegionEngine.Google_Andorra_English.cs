@@ -1,0 +1,20 @@
+namespace RegionEngine
+{
+   using System.Windows.Forms;
+
+   using CommonEngine;
+   using Directory = CommonEngine.Directory;
+
+   ///<summary>
+   /// Google_Andorra_English
+   ///</summary>
+	public class Google_Andorra_English : Google
+	{	
+      public Google_Andorra_English() : base()
+        {
+            // Only the country is set, so searches use the default language rather than English
+            // despite the class name.
+            SetRegion("countryAD");
+        } 
+   }
+}

@@ -1,0 +1,16 @@
+using CommonEngine;
+using Engine;
+using System.Drawing;
+
+namespace RegionEngine
+{
+    public class Yahoo_Ecuador : Yahoo
+    {
+        public Yahoo_Ecuador()
+        {
+            WebSite = WebSite.Find(this);
+            // Region code "ec" sends searches to the Ecuador edition.
+            Region = "ec";
+        }
+    }
+}

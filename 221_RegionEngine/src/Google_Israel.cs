@@ -1,0 +1,33 @@
+using ROOT = CommonEngine;
+
+namespace RegionEngine
+{
+	/// <summary>
+	/// Preset for Israel with only the country set; interface language is left to the base Google
+	/// engine.
+	/// </summary>
+	public class Google_Israel_English : ROOT.Google
+	{
+		public Google_Israel_English()
+		{
+			base.SetRegion("countryIL");
+		}
+	}
+
+	public class Google_Israel_Hebrew : ROOT.Google
+	{
+		public Google_Israel_Hebrew()
+		{
+			// Passes "il" as the second argument to SetRegion, alongside the country code.
+			base.SetRegion("countryIL", "il");
+		}
+	}
+
+	public class Google_Israel_Arabic : ROOT.Google
+	{
+		public Google_Israel_Arabic()
+		{
+			base.SetRegion("countryIL", "ar");
+		}
+	}
+}
