@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using CommonEngine;
-using ImportExportEngine;
 
 namespace RegionEngine {
     public class Google_Oman_Arabic : Google {

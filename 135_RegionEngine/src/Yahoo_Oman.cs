@@ -2,8 +2,6 @@
 #pragma warning disable 1591
 using System;
 using System.Net.Security;
-using Engine.Interfaces;
-using TimeZone = Engine.Models.TimeZone;
 
 namespace RegionEngine
 {

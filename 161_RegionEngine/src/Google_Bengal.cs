@@ -1,5 +1,4 @@
 using CommonEngine;
-using LinkMakers;
 namespace RegionEngine
 {
     /// <summary>

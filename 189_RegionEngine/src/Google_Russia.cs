@@ -1,5 +1,4 @@
 using Engine;
-using CommonEngine.Language;
 using CommonEngine;
 
 namespace RegionEngine

@@ -3,7 +3,6 @@ namespace RegionEngine
    using System.Windows.Forms;
 
    using CommonEngine;
-   using Directory = CommonEngine.Directory;
 
    ///<summary>
    /// Google_Andorra_Catalan
