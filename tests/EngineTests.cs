@@ -30,6 +30,14 @@ namespace Tests
             Assert.Equal(description, info.Description);
         }
 
+        /// <summary>Serves one page at path; the engine reports one company from it and sends one request.</summary>
+        static void AssertSearch(SearchEngine engine, string path, string html, string url, string title, string description, string request)
+        {
+            Loopback.Page(path, html);
+            AssertFound(Assert.Single(Search(engine, "tea")), url, title, description);
+            Assert.Equal(request, Assert.Single(Loopback.Requests));
+        }
+
         [Fact]
         public void GoogleRegionPresetSendsItsRegionAndLanguages()
         {
@@ -49,22 +57,16 @@ namespace Tests
         [Fact]
         public void YahooRegionPreset()
         {
-            Loopback.Page("/yahoo.html", "<ol><li><h3><a class=\"yschttl spt\" href=\"/r/_ylt=A0oG;_ylu=X3o/**http%3a//www.tea-mk.example/about\">Macedonian <b>Tea</b> House</a></h3>"
-                + "<div class=\"abstr\">Tea from Skopje.</div></li></ol>");
-            List<BaseCompanyInfo> found = Search(new Yahoo_Macedonia(), "tea");
-
-            AssertFound(Assert.Single(found), "http://www.tea-mk.example", "Macedonian Tea House", "Tea from Skopje.");
-            Assert.Equal("/yahoo.html?p=tea&n=10&b=0&vc=mk", Assert.Single(Loopback.Requests));
+            AssertSearch(new Yahoo_Macedonia(), "/yahoo.html", "<ol><li><h3><a class=\"yschttl spt\" href=\"/r/_ylt=A0oG;_ylu=X3o/**http%3a//www.tea-mk.example/about\">Macedonian <b>Tea</b> House</a></h3>"
+                + "<div class=\"abstr\">Tea from Skopje.</div></li></ol>",
+                "http://www.tea-mk.example", "Macedonian Tea House", "Tea from Skopje.", "/yahoo.html?p=tea&n=10&b=0&vc=mk");
         }
 
         [Fact]
         public void Bing()
         {
-            Loopback.Page("/bing.html", "<li><div class=sb_tlst><h3><a href=\"http://www.bing-tea.example/x\" h=\"ID\">Bing <strong>Tea</strong> Shop</a></h3></div><P>Fresh tea leaves.</P></li>");
-            List<BaseCompanyInfo> found = Search(new Bing(), "tea");
-
-            AssertFound(Assert.Single(found), "http://www.bing-tea.example", "Bing Tea Shop", "Fresh tea leaves.");
-            Assert.Equal("/bing.html?q=tea&first=0", Assert.Single(Loopback.Requests));
+            AssertSearch(new Bing(), "/bing.html", "<li><div class=sb_tlst><h3><a href=\"http://www.bing-tea.example/x\" h=\"ID\">Bing <strong>Tea</strong> Shop</a></h3></div><P>Fresh tea leaves.</P></li>",
+                "http://www.bing-tea.example", "Bing Tea Shop", "Fresh tea leaves.", "/bing.html?q=tea&first=0");
         }
 
         [Fact]
@@ -81,44 +83,32 @@ namespace Tests
         [Fact]
         public void Aol()
         {
-            Loopback.Page("/aol.html", "<li><h3 class=\"hac\"><a href=\"http://www.aol-tea.example/\" onclick=\"s_ocl(this)\">Aol <b>Tea</b> Traders</a></h3><p property=\"f:desc\">Tea trading since 1990.</p></li>");
-            List<BaseCompanyInfo> found = Search(new Aol(), "tea");
-
-            AssertFound(Assert.Single(found), "http://www.aol-tea.example", "Aol Tea Traders", "Tea trading since 1990.");
-            Assert.Equal("/aol.html?as_q=tea&count_override=10&page=0&s_it=advancedSearch&v_t=comsearch40t", Assert.Single(Loopback.Requests));
+            AssertSearch(new Aol(), "/aol.html", "<li><h3 class=\"hac\"><a href=\"http://www.aol-tea.example/\" onclick=\"s_ocl(this)\">Aol <b>Tea</b> Traders</a></h3><p property=\"f:desc\">Tea trading since 1990.</p></li>",
+                "http://www.aol-tea.example", "Aol Tea Traders", "Tea trading since 1990.", "/aol.html?as_q=tea&count_override=10&page=0&s_it=advancedSearch&v_t=comsearch40t");
         }
 
         [Fact]
         public void Alltheweb()
         {
-            Loopback.Page("/alltheweb.html", "<h3><a class=\"yschttl spt\" href=\"http://rds.yahoo.com/_ylt=A/**http%3a//www.atw-tea.example/page\">All <b>the</b> Tea</a></h3>"
-                + "<div class=\"resTeaser\">Tea for everyone.</div>");
-            List<BaseCompanyInfo> found = Search(new Alltheweb(), "tea");
-
-            AssertFound(Assert.Single(found), "http://www.atw-tea.example", "All the Tea", "Tea for everyone.");
-            Assert.Equal("/alltheweb.html?q=tea&hits=10&o=0&cat=web&cs=utf8&_sb_lang=any", Assert.Single(Loopback.Requests));
+            AssertSearch(new Alltheweb(), "/alltheweb.html", "<h3><a class=\"yschttl spt\" href=\"http://rds.yahoo.com/_ylt=A/**http%3a//www.atw-tea.example/page\">All <b>the</b> Tea</a></h3>"
+                + "<div class=\"resTeaser\">Tea for everyone.</div>",
+                "http://www.atw-tea.example", "All the Tea", "Tea for everyone.", "/alltheweb.html?q=tea&hits=10&o=0&cat=web&cs=utf8&_sb_lang=any");
         }
 
         [Fact]
         public void Altavista()
         {
-            Loopback.Page("/altavista.html", "<a class=\"yschttl spt\" href=\"http://rds.yahoo.com/_ylt=B/**http%3A//www.av-tea.example/\">Alta<wbr />vista Tea</a>"
-                + "<div class=\"abstr\">Tea on the mountain.</div>");
-            List<BaseCompanyInfo> found = Search(new Altavista(), "tea");
-
-            AssertFound(Assert.Single(found), "http://www.av-tea.example", "Altavista Tea", "Tea on the mountain.");
-            Assert.Equal("/altavista.html?p=tea&n=10&b=0", Assert.Single(Loopback.Requests));
+            AssertSearch(new Altavista(), "/altavista.html", "<a class=\"yschttl spt\" href=\"http://rds.yahoo.com/_ylt=B/**http%3A//www.av-tea.example/\">Alta<wbr />vista Tea</a>"
+                + "<div class=\"abstr\">Tea on the mountain.</div>",
+                "http://www.av-tea.example", "Altavista Tea", "Tea on the mountain.", "/altavista.html?p=tea&n=10&b=0");
         }
 
         [Fact]
         public void Lycos()
         {
-            Loopback.Page("/lycos.html", "<div class=\"imgMask\"><a href=\"http://www.lycos-tea.example/\"><img src=\"t.gif\"></a><a style='color:#98d3f6;'>Lycos <b>Tea</b></a>"
-                + "<br />Tea by the pound.</div>");
-            List<BaseCompanyInfo> found = Search(new Lycos(), "tea");
-
-            AssertFound(Assert.Single(found), "http://www.lycos-tea.example", "Lycos Tea", "Tea by the pound.");
-            Assert.Equal("/lycos.html?query=tea&page2=0", Assert.Single(Loopback.Requests));
+            AssertSearch(new Lycos(), "/lycos.html", "<div class=\"imgMask\"><a href=\"http://www.lycos-tea.example/\"><img src=\"t.gif\"></a><a style='color:#98d3f6;'>Lycos <b>Tea</b></a>"
+                + "<br />Tea by the pound.</div>",
+                "http://www.lycos-tea.example", "Lycos Tea", "Tea by the pound.", "/lycos.html?query=tea&page2=0");
         }
 
         [Fact]
