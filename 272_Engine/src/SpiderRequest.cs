@@ -10,13 +10,12 @@ namespace Engine
     public class SpiderRequest
     {
         private const int TIMEOUT = 30000;
+        private readonly string url;
 
         public SpiderRequest(string url)
         {
-            Url = url;
+            this.url = url;
         }
-
-        public string Url { get; set; }
 
         /// <summary>
         /// 响应未指明字符集时使用的代码页名称（如gb2312），为空时用UTF-8
@@ -30,7 +29,7 @@ namespace Engine
         {
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.Timeout = TIMEOUT;
                 request.ReadWriteTimeout = TIMEOUT;
                 request.UserAgent = "Mozilla/4.0 (compatible; MSIE 8.0; Windows NT 6.1)";
