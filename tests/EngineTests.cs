@@ -148,10 +148,10 @@ namespace Tests
         {
             Loopback.Page("/alibabachinese.html", "<div class=\"Title\"><a href=\"http://127.0.0.1:8765/x.cn.alibaba.com/\" target=\"_blank\">杭州<font color=red>茶</font>叶有限公司</a></div>"
                 + "<p>专业&ldquo;龙井&rdquo;茶叶</p>", "gb2312", false);
-            Loopback.Page("/x.cn.alibaba.com/athena/contact/127.0.0.1:8765/x.html", "<html><div class=\"mp_r\">\n<dl><dt><a href=\"http://club.china.alibaba.com/x\" "
+            Loopback.Page("/x.cn.alibaba.com/athena/contact/127.0.0.1:8765/x.html", "<html><meta http-equiv=\"Content-Type\" content=\"text/html; charset=gb2312\"><div class=\"mp_r\">\n<dl><dt><a href=\"http://club.china.alibaba.com/x\" "
                 + "onclick=\"aliclick(this,'?tracelog=comy_cont_toclub')\">王明</a> （经理）</dt>\n<dd>电话：0571-8888-0000</dd><dd>移动电话：13900000000</dd>"
                 + "<dd>传真：0571-8888-0001</dd><dd>地址：杭州市西湖区</dd></dl>\n<ul><li>公司主页：<a href=\"http://www.hz-tea.example\">主页</a> "
-                + "<a href=\"http://detail.china.alibaba.com/hztea\">旺铺</a></li></ul></div></html>", "gb2312");
+                + "<a href=\"http://detail.china.alibaba.com/hztea\">旺铺</a></li></ul></div></html>", "gb2312", false);
             List<BaseCompanyInfo> found = Search(new AlibabaChinese(), "茶");
 
             BaseCompanyInfo info = Assert.Single(found);

@@ -18,7 +18,7 @@ namespace Engine
         }
 
         /// <summary>
-        /// 响应未指明字符集时使用的代码页名称（如gb2312），为空时用UTF-8
+        /// 响应与页面meta均未指明字符集时使用的代码页名称（如gb2312），为空时用UTF-8
         /// </summary>
         public string Encoding { get; set; }
 
@@ -38,8 +38,14 @@ namespace Engine
                 using (MemoryStream buffer = new MemoryStream())
                 {
                     stream.CopyTo(buffer);
+                    byte[] bytes = buffer.ToArray();
                     Match charset = Regex.Match(response.ContentType ?? "", "charset=\"?([^;\"\\s]+)", RegexOptions.IgnoreCase);
-                    return GetEncoding(charset.Success ? charset.Groups[1].Value : Encoding).GetString(buffer.ToArray());
+                    if (!charset.Success)
+                    {
+                        // 响应未指明字符集时取页面meta声明的字符集
+                        charset = Regex.Match(System.Text.Encoding.ASCII.GetString(bytes), "<meta[^>]*charset=[\"']?([\\w-]+)", RegexOptions.IgnoreCase);
+                    }
+                    return GetEncoding(charset.Success ? charset.Groups[1].Value : Encoding).GetString(bytes);
                 }
             }
             catch (WebException ex)
