@@ -144,8 +144,8 @@ int GetPrivateProfileStringW(const wchar16 *section, const wchar16 *key, const w
     return n;
 }
 
-int64_t WritePrivateProfileStringW(const wchar16 *section, const wchar16 *key, const wchar16 *value,
-                                   const wchar16 *path)
+int WritePrivateProfileStringW(const wchar16 *section, const wchar16 *key, const wchar16 *value,
+                               const wchar16 *path)
 {
     char *p = to_utf8(path), *s = to_utf8(section), *k = to_utf8(key), *v = value ? to_utf8(value) : strdup("");
     size_t len = 0;

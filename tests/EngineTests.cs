@@ -52,6 +52,16 @@ namespace Tests
             Assert.Equal(new[] {
                 "/google.html?q=green+tea&num=10&start=0&hl=ko&lr=ko&cr=countryKR",
                 "/google.html?q=green+tea&num=10&start=10&hl=ko&lr=ko&cr=countryKR" }, Loopback.Requests);
+
+            // Each preset sends its own language's code.
+            Loopback.Requests.Clear();
+            Search(new Google_Denmark_Greenlandic(), "tea");
+            Search(new Google_Kazakhstan_Kazak(), "tea");
+            Search(new Google_Israel_Hebrew(), "tea");
+            Assert.Equal(new[] {
+                "/google.html?q=tea&num=10&start=0&hl=kl&lr=kl&cr=countryDK",
+                "/google.html?q=tea&num=10&start=0&hl=kk&lr=kk&cr=countryKZ",
+                "/google.html?q=tea&num=10&start=0&hl=iw&lr=iw&cr=countryIL" }, Loopback.Requests);
         }
 
         [Fact]
@@ -67,6 +77,10 @@ namespace Tests
         {
             AssertSearch(new Bing(), "/bing.html", "<li><div class=sb_tlst><h3><a href=\"http://www.bing-tea.example/x\" h=\"ID\">Bing <strong>Tea</strong> Shop</a></h3></div><P>Fresh tea leaves.</P></li>",
                 "http://www.bing-tea.example", "Bing Tea Shop", "Fresh tea leaves.", "/bing.html?q=tea&first=0");
+
+            // An https link with the host in capitals, and the description in a lower-case <p>.
+            Loopback.Page("/bing.html", "<li><div class=sb_tlst><h3><a href=\"https://WWW.Bing-Tea.example/x\">Bing Tea</a></h3></div><p>Tea leaves.</p></li>");
+            AssertFound(Assert.Single(Search(new Bing(), "tea")), "http://www.bing-tea.example", "Bing Tea", "Tea leaves.");
         }
 
         [Fact]
@@ -149,7 +163,7 @@ namespace Tests
             Loopback.Page("/alibabachinese.html", "<div class=\"Title\"><a href=\"http://127.0.0.1:8765/x.cn.alibaba.com/\" target=\"_blank\">杭州<font color=red>茶</font>叶有限公司</a></div>"
                 + "<p>专业&ldquo;龙井&rdquo;茶叶</p>", "gb2312", false);
             Loopback.Page("/x.cn.alibaba.com/athena/contact/127.0.0.1:8765/x.html", "<html><meta http-equiv=\"Content-Type\" content=\"text/html; charset=gb2312\"><div class=\"mp_r\">\n<dl><dt><a href=\"http://club.china.alibaba.com/x\" "
-                + "onclick=\"aliclick(this,'?tracelog=comy_cont_toclub')\">王明</a> （经理）</dt>\n<dd>电话：0571-8888-0000</dd><dd>移动电话：13900000000</dd>"
+                + "onclick=\"aliclick(this,'?tracelog=comy_cont_toclub')\">王明</a>（经理）</dt>\n<dd>电话：0571-8888-0000</dd><dd>移动电话：13900000000</dd>"
                 + "<dd>传真：0571-8888-0001</dd><dd>地址：杭州市西湖区</dd></dl>\n<ul><li>公司主页：<a href=\"http://www.hz-tea.example\">主页</a> "
                 + "<a href=\"http://detail.china.alibaba.com/hztea\">旺铺</a></li></ul></div></html>", "gb2312", false);
             List<BaseCompanyInfo> found = Search(new AlibabaChinese(), "茶");
@@ -163,6 +177,14 @@ namespace Tests
             Assert.Equal(new[] { "0571-8888-0001" }, info.FaxList);
             Assert.Equal("杭州市西湖区", info.Address);
             Assert.Equal("/alibabachinese.html?keywords=%b2%e8&province=&beginPage=1", Loopback.Requests[0]);
+
+            // A /detail/ listing reads its contact page; the role span is followed by more tags on its line.
+            Loopback.Page("/alibabachinese.html", "<div class=\"Title\"><a href=\"http://127.0.0.1:8765/detail/hz.html\" target=\"_blank\">杭州茶叶</a></div>", "gb2312");
+            Loopback.Page("/detail/contact/hz.html", "<meta name=\"keywords\" content=\"茶\"><a href=\"http://www.hz-detail.example/\">主页</a>\n"
+                + "<dd><span class=\"role\">经理</span><span class=\"tel\">0571-1</span></dd>", "gb2312");
+            info = Assert.Single(Search(new AlibabaChinese(), "茶"));
+            Assert.Equal("http://www.hz-detail.example/", info.Url);
+            Assert.Equal("经理", info.Position);
         }
 
         [Fact]

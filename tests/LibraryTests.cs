@@ -45,6 +45,14 @@ namespace Tests
                 Assert.Equal(before, File.ReadAllText(path));
 
                 Assert.Throws<Exception>(() => new INIReader.INIReader(path + ".missing"));
+
+                // A write that cannot reach the file fails.
+                string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                File.WriteAllText(Path.Combine(dir, "gone.ini"), "[Main]\n");
+                INIReader.INIReader gone = new INIReader.INIReader(Path.Combine(dir, "gone.ini"));
+                Directory.Delete(dir, true);
+                Assert.False(gone.WriteValue("Main", "Name", "x"));
             }
             finally
             {
@@ -121,9 +129,10 @@ namespace Tests
         {
             Assert.Equal(@"a\b\c", Util.BuildPath(@"a\", @"\b", "c"));
             Assert.Equal(@"\\srv\share\x", Util.BuildPath(@"\\srv\share", "x"));
+            Assert.Equal(@"\data\x", Util.BuildPath(@"\data", "x"));
             Assert.Equal("c.txt", Util.GetFileName("a/b/c.txt"));
             Assert.Equal("c.txt", Util.GetFileName(@"a\b\c.txt"));
-            Assert.Equal("", Util.GetFileName("c.txt"));
+            Assert.Equal("c.txt", Util.GetFileName("c.txt"));
             Assert.Equal("2026-12-14 23:05:09", Util.Format(new DateTime(2026, 12, 14, 23, 5, 9)));
         }
     }

@@ -17,8 +17,8 @@ namespace RegionEngine
 	{
 		public Google_Moldova_Moldovan()
 		{
-            // The "md" code selects the Moldovan interface language alongside the country.
-            SetRegion("countryMD", "md");
+            // The "mo" code selects the Moldovan interface language alongside the country.
+            SetRegion("countryMD", "mo");
 		}
 	}
 	

@@ -26,7 +26,7 @@ namespace RegionEngine
     {
         public Google_Denmark_Greenlandic()
         {
-            SetRegion("countryDK", "fo");
+            SetRegion("countryDK", "kl");
         }
     }
  

@@ -7,8 +7,8 @@ namespace RegionEngine
         public Google_Kazakhstan_Kazak()
             : base()
         {
-            // Same country code as the sibling engines, with "ky" as the language argument.
-            this.SetRegion("countryKZ", "ky");
+            // Same country code as the sibling engines, with "kk" (Kazakh) as the language argument.
+            this.SetRegion("countryKZ", "kk");
         }
     }
 }

@@ -18,8 +18,8 @@ namespace RegionEngine
 	{
 		public Google_Israel_Hebrew()
 		{
-			// Passes "il" as the second argument to SetRegion, alongside the country code.
-			base.SetRegion("countryIL", "il");
+			// Passes "iw", Google's code for Hebrew, as the language alongside the country code.
+			base.SetRegion("countryIL", "iw");
 		}
 	}
 

@@ -74,6 +74,10 @@ namespace CommonEngine
                 {
                     Html = Html.Substring(pos + Keyword.Length, Html.Length - pos - Keyword.Length);
                 }
+                else
+                {
+                    return null;
+                }
 
                 string SearchResult = null;
                 // The rest of the page is parsed recursively before this result, so later results
@@ -254,9 +258,9 @@ namespace CommonEngine
                     baseCompanyInfo.Contactor = matches[0].Value.Replace("<", "").Replace("class=\"uol\" target=\"_blank\">", "");
                 }
 
-                // Greedy patterns reach the last matching "<" on the line; the later cut at the
-                // last ">" keeps only the final text node.
-                matches = Regex.Matches(HTML, "class=\"role\">.+<", RegexOptions.IgnoreCase | RegexOptions.Compiled);
+                // The role ends at its first "<". The greedy patterns below reach the last
+                // "</span" on the line; the cut at the last ">" keeps only the final text node.
+                matches = Regex.Matches(HTML, "class=\"role\">.+?<", RegexOptions.IgnoreCase | RegexOptions.Compiled);
                 if (matches.Count > 0)
                 {
                     baseCompanyInfo.Position = matches[0].Value.Replace("<", "").Replace("class=\"role\">", "");
@@ -344,7 +348,7 @@ namespace CommonEngine
                 // Full-width brackets around the contact's role.
                 keywordofstarttmpinfo = "（";
                 pos = HTML.IndexOf(keywordofstarttmpinfo);
-                if (pos > 0)
+                if (pos >= 0)
                 {
                     HTML = HTML.Substring(pos + keywordofstarttmpinfo.Length);
                     keywordofstarttmpinfo = "）";

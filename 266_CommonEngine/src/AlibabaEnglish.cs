@@ -62,6 +62,10 @@ namespace CommonEngine
                 {
                     Html = Html.Substring(pos + Keyword.Length, Html.Length - pos - Keyword.Length);
                 }
+                else
+                {
+                    return null;
+                }
 
                 string SearchResult = null;
                 // The rest of the page is handled by recursion before this result, reversing the

@@ -61,6 +61,10 @@ namespace CommonEngine
                 {
                     Html = Html.Substring(pos + Keyword.Length, Html.Length - pos - Keyword.Length);
                 }
+                else
+                {
+                    return null;
+                }
 
                 // Some result links carry a three-letter prefix straight after the marker; it is
                 // dropped so the text can be read as a host.

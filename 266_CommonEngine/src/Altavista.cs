@@ -18,8 +18,7 @@ namespace CommonEngine
 
         /// <summary>
         /// Same scheme as the other parsers: recursion reports later results first, only the first
-        /// block's result is returned, and a failure gives null. Unlike the others, there is no
-        /// stop check after the pause loop.
+        /// block's result is returned, and a failure gives null.
         /// </summary>
         protected override BaseCompanyInfo GetBaseCompanyInfo(string Html, CallBackFoundEvent OnFound)
         {
@@ -30,12 +29,14 @@ namespace CommonEngine
                     Thread.Sleep(2000);
                     if (Parameter.STOP == true) { return null; }
                 }
+                if (Parameter.STOP == true) { return null; }
 
                 int s = Html.IndexOf(this.Keyword);
                 if (s >= 0)
                 {
                     Html = Html.Substring(s + this.Keyword.Length, Html.Length - s - this.Keyword.Length);
                 }
+                else { return null; }
                 // A leading "rds" after the marker is cut off so the block starts where the other
                 // blocks do.
                 if (Html.StartsWith("rds"))

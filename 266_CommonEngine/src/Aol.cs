@@ -57,6 +57,10 @@ namespace CommonEngine
                 {
                     Html = Html.Substring(pos + Keyword.Length, Html.Length - pos - Keyword.Length);
                 }
+                else
+                {
+                    return null;
+                }
 
                 string SearchResult = null;
                 // The rest of the page is parsed recursively before this result, so callbacks come

@@ -54,11 +54,14 @@ namespace CommonEngine
 
                 //获取搜索结果
                 int pos = Html.IndexOf(Keyword);
-                // If the marker is missing the whole page is treated as one result, so a page with
-                // no hits still yields one attempt, which the catch below usually swallows.
+                // A page without the marker holds no results.
                 if (pos >= 0)
                 {
                     Html = Html.Substring(pos + Keyword.Length, Html.Length - pos - Keyword.Length);
+                }
+                else
+                {
+                    return null;
                 }
 
                 string SearchResult = null;
@@ -87,8 +90,9 @@ namespace CommonEngine
                     baseCompanyInfo.Url = "http://" + tmpUri.Host;
 
                     // Cuts the text to start at the host, skipping markup before the link so the
-                    // first text node found below is the link caption.
-                    SearchResult = SearchResult.Substring(SearchResult.IndexOf(baseCompanyInfo.Url));
+                    // first text node found below is the link caption. The host is matched
+                    // ignoring case and scheme, as the link may be https or written in capitals.
+                    SearchResult = SearchResult.Substring(SearchResult.IndexOf(tmpUri.Host, StringComparison.OrdinalIgnoreCase));
                     SearchResult = SearchResult.Replace("<strong>", "").Replace("</strong>", "").Replace("<b>", "").Replace("</b>", "");
                     SearchResult = SearchResult.Replace("<STRONG>", "").Replace("</STRONG>", "");
                     MatchCollection matches;
@@ -104,7 +108,7 @@ namespace CommonEngine
                     matches = Regex.Matches(SearchResult, "P>[^<>]+<", RegexOptions.IgnoreCase | RegexOptions.Compiled);
                     if (matches.Count > 0)
                     {
-                        baseCompanyInfo.Description = matches[0].Value.Replace("<", "").Replace("P>", "");
+                        baseCompanyInfo.Description = matches[0].Value.Substring(2).Replace("<", "");
                     }
 
                     OnFound(new FoundEventArgs(baseCompanyInfo));

@@ -58,6 +58,10 @@ namespace CommonEngine
                 {
                     Html = Html.Substring(pos + Keyword.Length, Html.Length - pos - Keyword.Length);
                 }
+                else
+                {
+                    return null;
+                }
 
                 string SearchResult = null;
                 // The text up to the next heading is one result; the rest is parsed recursively

@@ -39,6 +39,7 @@ namespace CommonEngine
                 {
                     Html = Html.Substring(s + this.Keyword.Length, Html.Length - s - this.Keyword.Length);
                 }
+                else { return null; }
 
                 string infoText = null;
                 int e = Html.IndexOf(this.Keyword);

@@ -38,13 +38,14 @@ namespace CommonEngine
                 }
                 if (Parameter.STOP == true) { return null; }
 
-                // Text before the first marker is dropped. If there is no marker at all, the whole
-                // input is treated as one block.
+                // Text before the first marker is dropped. If there is no marker at all, the page
+                // holds no block.
                 int s = Html.IndexOf(this.Keyword);
                 if (s >= 0)
                 {
                     Html = Html.Substring(s + this.Keyword.Length, Html.Length - s - this.Keyword.Length);
                 }
+                else { return null; }
 
                 string infoText = null;
                 int e = Html.IndexOf(this.Keyword);

@@ -43,8 +43,6 @@ namespace CommonEngine
         {
             try
             {
-                // Unlike the other engines, there is no stop check after the pause loop, so a stop
-                // set while not paused is seen only during a later pause.
                 while (Parameter.PAUSE)
                 {
                     Thread.Sleep(2000);
@@ -54,11 +52,20 @@ namespace CommonEngine
                     }
                 }
 
+                if (Parameter.STOP)
+                {
+                    return null;
+                }
+
                 //获取搜索结果
                 int pos = Html.IndexOf(Keyword);
                 if (pos >= 0)
                 {
                     Html = Html.Substring(pos + Keyword.Length, Html.Length - pos - Keyword.Length);
+                }
+                else
+                {
+                    return null;
                 }
 
                 // A three-letter prefix that some redirect links carry after the marker is

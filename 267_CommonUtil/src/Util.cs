@@ -12,8 +12,9 @@ namespace CommonUtil
             // run of four or more backslashes can still leave a double.
             pathStr = pathStr.Replace(Util.Separator + Util.Separator + Util.Separator, Util.Separator).Replace(Util.Separator + Util.Separator, Util.Separator);
             // Collapsing also shrinks a leading "\\" share prefix to one backslash, so it is
-            // restored here: "\\srv" and "x" give "\\srv\x".
-            if (pathStr.Length > 0 && pathStr[0] == '\\')
+            // restored here when the first part was a share: "\\srv" and "x" give "\\srv\x",
+            // while "\data" and "x" stay "\data\x".
+            if (pathStr.Length > 0 && pathStr[0] == '\\' && Paths[0] != null && Paths[0].StartsWith(Util.Separator + Util.Separator))
             {
                 pathStr = Util.Separator + pathStr;
             }
@@ -21,8 +22,7 @@ namespace CommonUtil
         }
         public static string GetFileName(string Path)
         {
-            // Forward slashes take precedence. A path with no separator yields an empty string,
-            // not the path itself.
+            // Forward slashes take precedence. A path with no separator is the file name itself.
             if (Path.IndexOf("/") >= 0)
             {
                 return Path.Substring(Path.LastIndexOf("/") + 1, Path.Length - Path.LastIndexOf("/") - 1);
@@ -33,7 +33,7 @@ namespace CommonUtil
             }
             else
             {
-                return "";
+                return Path;
             }
         }
 

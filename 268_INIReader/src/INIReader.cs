@@ -17,7 +17,7 @@ namespace INIReader
 		string key, string def, StringBuilder retVal, int size, string filePath);
 
 		[DllImport("kernel32", CharSet = CharSet.Unicode)]
-		static extern long WritePrivateProfileStringW(string section,
+		static extern int WritePrivateProfileStringW(string section,
 		string key, string val, string filePath);
 		#endregion
 
@@ -62,8 +62,8 @@ namespace INIReader
 		{
 			if (Section == null || Key == null || Section.Length == 0 || Key.Length == 0) return false;
 
-			long result = WritePrivateProfileStringW(Section, Key, Value, this.FilePath);
-			if (result < 0) return false;
+			int result = WritePrivateProfileStringW(Section, Key, Value, this.FilePath);
+			if (result == 0) return false;
 
 			return true;
 		}

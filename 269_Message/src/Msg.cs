@@ -13,8 +13,8 @@ namespace Message {
 
 		/// <summary>
 		/// Any failure while reading is swallowed, so languages added before it stay loaded and
-		/// later ones are absent, making Get return null for them. A second call throws on the
-		/// first M.Add for an existing key, which is also swallowed, so only the first load counts.
+		/// later ones are absent, making Get return null for them. A second call replaces each
+		/// language, and a key repeated within a section keeps its last text.
 		/// </summary>
 		public static void Load() {
 			try {
@@ -31,32 +31,30 @@ namespace Message {
 				values = reader.ReadValuesBySection("zh-cn");
 				section = new Hashtable();
 				foreach (INIReader.INIValues value in values) {
-					// A key repeated within one section throws here and stops loading of that and
-					// every later language.
-					section.Add(value.Key, value.Value);
+					section[value.Key] = value.Value;
 				}
-				M.Add("zh-cn", section);
+				M["zh-cn"] = section;
 
 				values = reader.ReadValuesBySection("zh-tw");
 				section = new Hashtable();
 				foreach (INIReader.INIValues value in values) {
-					section.Add(value.Key, value.Value);
+					section[value.Key] = value.Value;
 				}
-				M.Add("zh-tw", section);
+				M["zh-tw"] = section;
 
 				values = reader.ReadValuesBySection("en-us");
 				section = new Hashtable();
 				foreach (INIReader.INIValues value in values) {
-					section.Add(value.Key, value.Value);
+					section[value.Key] = value.Value;
 				}
-				M.Add("en-us", section);
+				M["en-us"] = section;
 
 				values = reader.ReadValuesBySection("ja");
 				section = new Hashtable();
 				foreach (INIReader.INIValues value in values) {
-					section.Add(value.Key, value.Value);
+					section[value.Key] = value.Value;
 				}
-				M.Add("ja", section);
+				M["ja"] = section;
 			} catch {
 			}
 		}

@@ -104,6 +104,7 @@ namespace Updater
                 p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 p.Start();
                 p.WaitForExit();
+                p.Close();
             }
             catch (Exception ex)
             {
