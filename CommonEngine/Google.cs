@@ -20,7 +20,7 @@ namespace CommonEngine
             WebSite = WebSite.Find(this);//根据网站名称（可以从配置文件获得）定位网站
             // English pages are requested so the result markup matches the English markers used
             // for parsing.
-            DispalyLanguage = "en";//页面显示为英语
+            DisplayLanguage = "en";//页面显示为英语
         }
         #endregion
 

@@ -35,7 +35,7 @@ namespace Engine
         /// <summary>
         /// 界面语言
         /// </summary>
-        public string DispalyLanguage { get; set; }
+        public string DisplayLanguage { get; set; }
 
         /// <summary>
         /// 搜索结果的语言
@@ -55,7 +55,7 @@ namespace Engine
         public void SetRegion(string region, string language)
         {
             Region = region;
-            DispalyLanguage = language;
+            DisplayLanguage = language;
             HtmlLanguage = language;
         }
 
@@ -103,7 +103,7 @@ namespace Engine
                 return WebSite.Url.Replace("{WORD}", Encode(word)).Replace("{REGION}", Encode(Region)).Replace("{PAGE}", (page + 1).ToString());
             }
 
-            string[] values = { word, fullWord, include, exclude, number > 0 ? number.ToString() : null, (page * number).ToString(), DispalyLanguage, HtmlLanguage, Region };
+            string[] values = { word, fullWord, include, exclude, number > 0 ? number.ToString() : null, (page * number).ToString(), DisplayLanguage, HtmlLanguage, Region };
             StringBuilder query = new StringBuilder();
             string name;
             for (int i = 0; i < Keys.Length; i++)
