@@ -1,5 +1,3 @@
-using RegionEngine;
-
 using CommonEngine;
 using Engine;
 

@@ -1,7 +1,5 @@
 namespace RegionEngine
 {
-   using System.Windows.Forms;
-
    using CommonEngine;
 
    ///<summary>

@@ -1,6 +1,3 @@
-using System.Data.Sql;
-using System.Web.UI.WebControls;
-
 using CommonEngine;
 
 namespace RegionEngine

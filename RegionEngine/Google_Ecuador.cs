@@ -1,4 +1,3 @@
-using System.Web;
 using CommonEngine;
 
 namespace RegionEngine

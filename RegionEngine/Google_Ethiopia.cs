@@ -1,4 +1,3 @@
-using System.Data.Linq;
 using CommonEngine;
 
 namespace RegionEngine

@@ -1,9 +1,3 @@
-#region USER_REGION_CODE
-// -- WARNING -------------------------------------------------------- //
-// Please don't change anything above this line. It may be              //
-// overwritten by autogenerator without any warning!                    //
-// ------------------------------------------------------- !WARNING -- //
-
 namespace RegionEngine
 {
     public class Google_Greenland_English: CommonEngine.Google
@@ -30,4 +24,3 @@ namespace RegionEngine
         }
     }
 }
-#endregion USER_REGION_CODE

@@ -1,9 +1,4 @@
-using System.Windows.Forms;
-
 using CommonEngine;
-using System.Xml.Serialization;
-using System.Xml.XPath;
-using System.Net.NetworkInformation;
 
 namespace RegionEngine
 {

@@ -1,5 +1,4 @@
 using CommonEngine;
-using System.Web.Script.Serialization;
 
 namespace RegionEngine
 {

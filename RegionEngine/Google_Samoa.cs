@@ -1,5 +1,3 @@
-using System.Resources;
-
 namespace RegionEngine
 {
 	public class Google_Samoa : CommonEngine.Google

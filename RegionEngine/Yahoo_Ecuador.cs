@@ -1,6 +1,5 @@
 using CommonEngine;
 using Engine;
-using System.Drawing;
 
 namespace RegionEngine
 {

@@ -1,6 +1,5 @@
 namespace RegionEngine
 {
-    using System.Runtime.CompilerServices;
     using CommonEngine;
     using Engine;
 

@@ -1,8 +1,3 @@
-#pragma warning disable 0169
-#pragma warning disable 1591
-using System;
-using System.Net.Security;
-
 namespace RegionEngine
 {
     public class Yahoo_Oman : CommonEngine.Yahoo
@@ -14,5 +9,3 @@ namespace RegionEngine
         }
     }
 }
-#pragma warning restore 1591
-#pragma warning restore 0169
