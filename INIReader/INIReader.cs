@@ -41,7 +41,7 @@ namespace INIReader
 		public bool WriteValue(string Section, string Key, bool Value)
 		{
 			// Stored as "1"/"0" to match ReadBoolValue.
-			return WriteValue(Section, Key, (Value == true) ? "1" : "0");
+			return WriteValue(Section, Key, Value ? "1" : "0");
 		}
 		public bool WriteValue(string Section, string Key, int Value)
 		{
@@ -121,7 +121,7 @@ namespace INIReader
 			string value = ReadValue(Section, Key).Trim();
 			// Only the exact text "1" after trimming counts as true, so "true" or "yes" read as
 			// false.
-			return ("1".Equals(value)) ? true : false;
+			return "1".Equals(value);
 		}
 
 		public INIValues ReadValue(INIValues INIValue)
@@ -234,7 +234,7 @@ namespace INIReader
 		/// <summary>
 		/// Unlike ReadBoolValue, the value is not trimmed here.
 		/// </summary>
-		public bool BoolValue { get { return ("1".Equals(this.Value)) ? true : false; } }
+		public bool BoolValue { get { return "1".Equals(this.Value); } }
 
 		public INIValues(string Section, string Key, string Value)
 		{
